@@ -18,9 +18,7 @@ public class level : MonoBehaviour
     {
         for (int i = 0; i < ingame_enemyCount; i++)
         {
-            // Integer Range excludes its max, so r spans 0 to enemyCount-2; enemyCount 5 gives
-            // 0–3.
-            int r = UnityEngine.Random.Range(0, enemyCount - 1);
+            int r = UnityEngine.Random.Range(0, enemyCount);
             IngameEnemies.Add(r);
         }
     }
@@ -29,7 +27,7 @@ public class level : MonoBehaviour
     {
         for (int i = 0; i < ingame_enviromentCount; i++)
         {
-            int r = UnityEngine.Random.Range(0, enviromentCount - 1);
+            int r = UnityEngine.Random.Range(0, enviromentCount);
             IngameEnv.Add(r);
         }
     }
